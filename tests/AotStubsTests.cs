@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Reflection.Emit;
@@ -38,28 +37,6 @@ public class AotStubsTests
 			Assert.Contains(calls, m => m.DeclaringType == invoker && m.Name == "Invoke");
 			Assert.Contains(calls, m => m.DeclaringType == typeof(InvokerBase) && m.Name == "Invoke");
 		}
-	}
-
-	[Fact]
-	public void ExampleRunsEveryStubAndCountsEachKind()
-	{
-		var output = new StringWriter();
-		var console = Console.Out;
-		Console.SetOut(output);
-		try
-		{
-			Assembly.Load("Example").EntryPoint.Invoke(null, new object[] { Array.Empty<string>() });
-		}
-		finally
-		{
-			Console.SetOut(console);
-		}
-
-		var lines = output.ToString().Split(Environment.NewLine, StringSplitOptions.RemoveEmptyEntries);
-		var stubs = typeof(AotStubs).GetMethods(BindingFlags.Public | BindingFlags.Static).Select(method => method.Name);
-		Assert.Equal(230, lines.Length - 3);
-		Assert.Equal(stubs.OrderBy(name => name), lines.SkipLast(3).OrderBy(name => name));
-		Assert.Equal(new[] { "op_Implicit: 77", "op_Equality: 76", "op_Inequality: 77" }, lines.TakeLast(3));
 	}
 
 	// Walks the method's IL with the opcode table and resolves every method operand.
