@@ -28,12 +28,12 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Naming this closed generic type, with two UnityEngine.Object parameters and a bool
 			// result, makes the ahead-of-time build emit code for it. The script runtime cannot
 			// create that instantiation later.
-			var method0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			// Both Invoke calls are kept so that the call with both operands and the call with
 			// only the target are each compiled for this instantiation. Their results are
 			// discarded, and their order does not matter.
-			method0.Invoke(null, x, y);
-			method0.Invoke(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -47,9 +47,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object y = null;
 			_ = x != y;
 
-			var method0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			method0.Invoke(null, x, y);
-			method0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -64,9 +64,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// The single-argument instantiation is a different closed generic type from the
 			// two-argument one above. The conversion stubs therefore need their own invoker rather
 			// than sharing the comparison's.
-			var method0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			method0.Invoke(null, x);
-			method0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -80,9 +80,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object y = null;
 			_ = x == y;
 
-			var method0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			method0.Invoke(null, x, y);
-			method0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -92,9 +92,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object y = null;
 			_ = x != y;
 
-			var method0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			method0.Invoke(null, x, y);
-			method0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -107,9 +107,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object x = null;
 			_ = (bool)x;
 
-			var method0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			method0.Invoke(null, x);
-			method0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -119,9 +119,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object y = null;
 			_ = x == y;
 
-			var method0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			method0.Invoke(null, x, y);
-			method0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -131,9 +131,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object y = null;
 			_ = x != y;
 
-			var method0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			method0.Invoke(null, x, y);
-			method0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -146,9 +146,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object x = null;
 			_ = (bool)x;
 
-			var method0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			method0.Invoke(null, x);
-			method0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -158,9 +158,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object y = null;
 			_ = x == y;
 
-			var method0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			method0.Invoke(null, x, y);
-			method0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -170,9 +170,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object y = null;
 			_ = x != y;
 
-			var method0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			method0.Invoke(null, x, y);
-			method0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -181,9 +181,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object x = null;
 			_ = (bool)x;
 
-			var method0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			method0.Invoke(null, x);
-			method0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -193,9 +193,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object y = null;
 			_ = x == y;
 
-			var method0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			method0.Invoke(null, x, y);
-			method0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -205,9 +205,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object y = null;
 			_ = x != y;
 
-			var method0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			method0.Invoke(null, x, y);
-			method0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -221,9 +221,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object x = null;
 			_ = (bool)x;
 
-			var method0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			method0.Invoke(null, x);
-			method0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -233,9 +233,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object y = null;
 			_ = x == y;
 
-			var method0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			method0.Invoke(null, x, y);
-			method0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -245,9 +245,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object y = null;
 			_ = x != y;
 
-			var method0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			method0.Invoke(null, x, y);
-			method0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -256,9 +256,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object x = null;
 			_ = (bool)x;
 
-			var method0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			method0.Invoke(null, x);
-			method0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -268,9 +268,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object y = null;
 			_ = x == y;
 
-			var method0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			method0.Invoke(null, x, y);
-			method0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -280,9 +280,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object y = null;
 			_ = x != y;
 
-			var method0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			method0.Invoke(null, x, y);
-			method0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -291,9 +291,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object x = null;
 			_ = (bool)x;
 
-			var method0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			method0.Invoke(null, x);
-			method0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -303,9 +303,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object y = null;
 			_ = x == y;
 
-			var method0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			method0.Invoke(null, x, y);
-			method0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -315,9 +315,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object y = null;
 			_ = x != y;
 
-			var method0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			method0.Invoke(null, x, y);
-			method0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -326,9 +326,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object x = null;
 			_ = (bool)x;
 
-			var method0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			method0.Invoke(null, x);
-			method0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -338,9 +338,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object y = null;
 			_ = x == y;
 
-			var method0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			method0.Invoke(null, x, y);
-			method0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -350,9 +350,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object y = null;
 			_ = x != y;
 
-			var method0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			method0.Invoke(null, x, y);
-			method0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -361,9 +361,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object x = null;
 			_ = (bool)x;
 
-			var method0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			method0.Invoke(null, x);
-			method0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -373,9 +373,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object y = null;
 			_ = x == y;
 
-			var method0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			method0.Invoke(null, x, y);
-			method0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -385,9 +385,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object y = null;
 			_ = x != y;
 
-			var method0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			method0.Invoke(null, x, y);
-			method0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -396,9 +396,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object x = null;
 			_ = (bool)x;
 
-			var method0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			method0.Invoke(null, x);
-			method0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -408,9 +408,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object y = null;
 			_ = x == y;
 
-			var method0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			method0.Invoke(null, x, y);
-			method0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -420,9 +420,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object y = null;
 			_ = x != y;
 
-			var method0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			method0.Invoke(null, x, y);
-			method0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -431,9 +431,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object x = null;
 			_ = (bool)x;
 
-			var method0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			method0.Invoke(null, x);
-			method0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -443,9 +443,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object y = null;
 			_ = x == y;
 
-			var method0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			method0.Invoke(null, x, y);
-			method0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -455,9 +455,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object y = null;
 			_ = x != y;
 
-			var method0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			method0.Invoke(null, x, y);
-			method0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -466,9 +466,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object x = null;
 			_ = (bool)x;
 
-			var method0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			method0.Invoke(null, x);
-			method0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -478,9 +478,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object y = null;
 			_ = x == y;
 
-			var method0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			method0.Invoke(null, x, y);
-			method0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -490,9 +490,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object y = null;
 			_ = x != y;
 
-			var method0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			method0.Invoke(null, x, y);
-			method0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -501,9 +501,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object x = null;
 			_ = (bool)x;
 
-			var method0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			method0.Invoke(null, x);
-			method0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -513,9 +513,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object y = null;
 			_ = x == y;
 
-			var method0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			method0.Invoke(null, x, y);
-			method0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -525,9 +525,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object y = null;
 			_ = x != y;
 
-			var method0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			method0.Invoke(null, x, y);
-			method0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -540,9 +540,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object x = null;
 			_ = (bool)x;
 
-			var method0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			method0.Invoke(null, x);
-			method0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -552,9 +552,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object y = null;
 			_ = x == y;
 
-			var method0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			method0.Invoke(null, x, y);
-			method0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -564,9 +564,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object y = null;
 			_ = x != y;
 
-			var method0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			method0.Invoke(null, x, y);
-			method0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -575,9 +575,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object x = null;
 			_ = (bool)x;
 
-			var method0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			method0.Invoke(null, x);
-			method0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -587,9 +587,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object y = null;
 			_ = x == y;
 
-			var method0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			method0.Invoke(null, x, y);
-			method0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -599,9 +599,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object y = null;
 			_ = x != y;
 
-			var method0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			method0.Invoke(null, x, y);
-			method0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -614,9 +614,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object x = null;
 			_ = (bool)x;
 
-			var method0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			method0.Invoke(null, x);
-			method0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -626,9 +626,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object y = null;
 			_ = x == y;
 
-			var method0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			method0.Invoke(null, x, y);
-			method0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -638,9 +638,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object y = null;
 			_ = x != y;
 
-			var method0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			method0.Invoke(null, x, y);
-			method0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -649,9 +649,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object x = null;
 			_ = (bool)x;
 
-			var method0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			method0.Invoke(null, x);
-			method0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -661,9 +661,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object y = null;
 			_ = x == y;
 
-			var method0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			method0.Invoke(null, x, y);
-			method0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -673,9 +673,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object y = null;
 			_ = x != y;
 
-			var method0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			method0.Invoke(null, x, y);
-			method0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -689,9 +689,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object x = null;
 			_ = (bool)x;
 
-			var method0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			method0.Invoke(null, x);
-			method0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -701,9 +701,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object y = null;
 			_ = x == y;
 
-			var method0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			method0.Invoke(null, x, y);
-			method0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -713,9 +713,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object y = null;
 			_ = x != y;
 
-			var method0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			method0.Invoke(null, x, y);
-			method0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x, y);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -729,9 +729,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object x = null;
 			_ = (bool)x;
 
-			var method0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			method0.Invoke(null, x);
-			method0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, x);
+			invoker.Invoke(null);
 		}
 	}
 }
