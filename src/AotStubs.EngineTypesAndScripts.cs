@@ -33,7 +33,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// entry points of the invoker. Their results are discarded, so the null arguments only
 			// have to type-check.
 			s.Invoke(null, a, b);
-			((InvokerBase)s).Invoke(null);
+			s.Invoke(null);
 		}
 
 		/// <summary>
@@ -52,7 +52,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// the instantiation that the bool conversion needs.
 			StaticFunctionInvoker<UnityEngine.Object, bool> s = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			s.Invoke(null, a);
-			((InvokerBase)s).Invoke(null);
+			s.Invoke(null);
 		}
 
 		/// <summary>
@@ -70,7 +70,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			s.Invoke(null, a, b);
-			((InvokerBase)s).Invoke(null);
+			s.Invoke(null);
 		}
 
 		/// <summary>
@@ -87,7 +87,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			s.Invoke(null, a, b);
-			((InvokerBase)s).Invoke(null);
+			s.Invoke(null);
 		}
 
 		/// <summary>
@@ -102,7 +102,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			StaticFunctionInvoker<UnityEngine.Object, bool> s = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			s.Invoke(null, a);
-			((InvokerBase)s).Invoke(null);
+			s.Invoke(null);
 		}
 
 		[Preserve]
@@ -114,7 +114,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			s.Invoke(null, a, b);
-			((InvokerBase)s).Invoke(null);
+			s.Invoke(null);
 		}
 
 		[Preserve]
@@ -126,7 +126,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			s.Invoke(null, a, b);
-			((InvokerBase)s).Invoke(null);
+			s.Invoke(null);
 		}
 
 		/// <summary>
@@ -141,7 +141,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			StaticFunctionInvoker<UnityEngine.Object, bool> s = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			s.Invoke(null, a);
-			((InvokerBase)s).Invoke(null);
+			s.Invoke(null);
 		}
 
 		[Preserve]
@@ -153,7 +153,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			s.Invoke(null, a, b);
-			((InvokerBase)s).Invoke(null);
+			s.Invoke(null);
 		}
 
 		[Preserve]
@@ -165,7 +165,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			s.Invoke(null, a, b);
-			((InvokerBase)s).Invoke(null);
+			s.Invoke(null);
 		}
 
 		/// <summary>
@@ -179,7 +179,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			StaticFunctionInvoker<UnityEngine.Object, bool> s = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			s.Invoke(null, a);
-			((InvokerBase)s).Invoke(null);
+			s.Invoke(null);
 		}
 
 		[Preserve]
@@ -191,7 +191,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			s.Invoke(null, a, b);
-			((InvokerBase)s).Invoke(null);
+			s.Invoke(null);
 		}
 
 		[Preserve]
@@ -203,7 +203,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			s.Invoke(null, a, b);
-			((InvokerBase)s).Invoke(null);
+			s.Invoke(null);
 		}
 
 		/// <summary>
@@ -218,7 +218,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			StaticFunctionInvoker<UnityEngine.Object, bool> s = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			s.Invoke(null, a);
-			((InvokerBase)s).Invoke(null);
+			s.Invoke(null);
 		}
 
 		[Preserve]
@@ -230,7 +230,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			s.Invoke(null, a, b);
-			((InvokerBase)s).Invoke(null);
+			s.Invoke(null);
 		}
 
 		[Preserve]
@@ -242,7 +242,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			s.Invoke(null, a, b);
-			((InvokerBase)s).Invoke(null);
+			s.Invoke(null);
 		}
 
 		/// <summary>
@@ -256,7 +256,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			StaticFunctionInvoker<UnityEngine.Object, bool> s = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			s.Invoke(null, a);
-			((InvokerBase)s).Invoke(null);
+			s.Invoke(null);
 		}
 
 		[Preserve]
@@ -268,7 +268,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			s.Invoke(null, a, b);
-			((InvokerBase)s).Invoke(null);
+			s.Invoke(null);
 		}
 
 		[Preserve]
@@ -280,7 +280,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			s.Invoke(null, a, b);
-			((InvokerBase)s).Invoke(null);
+			s.Invoke(null);
 		}
 
 		/// <summary>
@@ -294,7 +294,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			StaticFunctionInvoker<UnityEngine.Object, bool> s = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			s.Invoke(null, a);
-			((InvokerBase)s).Invoke(null);
+			s.Invoke(null);
 		}
 
 		[Preserve]
@@ -306,7 +306,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			s.Invoke(null, a, b);
-			((InvokerBase)s).Invoke(null);
+			s.Invoke(null);
 		}
 
 		[Preserve]
@@ -318,7 +318,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			s.Invoke(null, a, b);
-			((InvokerBase)s).Invoke(null);
+			s.Invoke(null);
 		}
 
 		/// <summary>
@@ -332,7 +332,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			StaticFunctionInvoker<UnityEngine.Object, bool> s = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			s.Invoke(null, a);
-			((InvokerBase)s).Invoke(null);
+			s.Invoke(null);
 		}
 
 		[Preserve]
@@ -344,7 +344,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			s.Invoke(null, a, b);
-			((InvokerBase)s).Invoke(null);
+			s.Invoke(null);
 		}
 
 		[Preserve]
@@ -356,7 +356,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			s.Invoke(null, a, b);
-			((InvokerBase)s).Invoke(null);
+			s.Invoke(null);
 		}
 
 		/// <summary>
@@ -371,7 +371,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			StaticFunctionInvoker<UnityEngine.Object, bool> s = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			s.Invoke(null, a);
-			((InvokerBase)s).Invoke(null);
+			s.Invoke(null);
 		}
 
 		/// <summary>
@@ -386,7 +386,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			s.Invoke(null, a, b);
-			((InvokerBase)s).Invoke(null);
+			s.Invoke(null);
 		}
 
 		[Preserve]
@@ -398,7 +398,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			s.Invoke(null, a, b);
-			((InvokerBase)s).Invoke(null);
+			s.Invoke(null);
 		}
 
 		/// <summary>
@@ -412,7 +412,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			StaticFunctionInvoker<UnityEngine.Object, bool> s = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			s.Invoke(null, a);
-			((InvokerBase)s).Invoke(null);
+			s.Invoke(null);
 		}
 
 		[Preserve]
@@ -424,7 +424,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			s.Invoke(null, a, b);
-			((InvokerBase)s).Invoke(null);
+			s.Invoke(null);
 		}
 
 		[Preserve]
@@ -436,7 +436,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			s.Invoke(null, a, b);
-			((InvokerBase)s).Invoke(null);
+			s.Invoke(null);
 		}
 
 		/// <summary>
@@ -450,7 +450,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			StaticFunctionInvoker<UnityEngine.Object, bool> s = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			s.Invoke(null, a);
-			((InvokerBase)s).Invoke(null);
+			s.Invoke(null);
 		}
 
 		[Preserve]
@@ -462,7 +462,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			s.Invoke(null, a, b);
-			((InvokerBase)s).Invoke(null);
+			s.Invoke(null);
 		}
 
 		[Preserve]
@@ -474,7 +474,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			s.Invoke(null, a, b);
-			((InvokerBase)s).Invoke(null);
+			s.Invoke(null);
 		}
 
 		/// <summary>
@@ -489,7 +489,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			StaticFunctionInvoker<UnityEngine.Object, bool> s = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			s.Invoke(null, a);
-			((InvokerBase)s).Invoke(null);
+			s.Invoke(null);
 		}
 
 		[Preserve]
@@ -501,7 +501,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			s.Invoke(null, a, b);
-			((InvokerBase)s).Invoke(null);
+			s.Invoke(null);
 		}
 
 		[Preserve]
@@ -513,7 +513,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			s.Invoke(null, a, b);
-			((InvokerBase)s).Invoke(null);
+			s.Invoke(null);
 		}
 
 		[Preserve]
@@ -524,7 +524,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			StaticFunctionInvoker<UnityEngine.Object, bool> s = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			s.Invoke(null, a);
-			((InvokerBase)s).Invoke(null);
+			s.Invoke(null);
 		}
 
 		[Preserve]
@@ -536,7 +536,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			s.Invoke(null, a, b);
-			((InvokerBase)s).Invoke(null);
+			s.Invoke(null);
 		}
 
 		[Preserve]
@@ -548,7 +548,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			s.Invoke(null, a, b);
-			((InvokerBase)s).Invoke(null);
+			s.Invoke(null);
 		}
 
 		[Preserve]
@@ -559,7 +559,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			StaticFunctionInvoker<UnityEngine.Object, bool> s = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			s.Invoke(null, a);
-			((InvokerBase)s).Invoke(null);
+			s.Invoke(null);
 		}
 
 		[Preserve]
@@ -571,7 +571,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			s.Invoke(null, a, b);
-			((InvokerBase)s).Invoke(null);
+			s.Invoke(null);
 		}
 
 		[Preserve]
@@ -583,7 +583,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			s.Invoke(null, a, b);
-			((InvokerBase)s).Invoke(null);
+			s.Invoke(null);
 		}
 
 		/// <summary>
@@ -597,7 +597,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			StaticFunctionInvoker<UnityEngine.Object, bool> s = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			s.Invoke(null, a);
-			((InvokerBase)s).Invoke(null);
+			s.Invoke(null);
 		}
 
 		[Preserve]
@@ -609,7 +609,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			s.Invoke(null, a, b);
-			((InvokerBase)s).Invoke(null);
+			s.Invoke(null);
 		}
 
 		[Preserve]
@@ -621,7 +621,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			s.Invoke(null, a, b);
-			((InvokerBase)s).Invoke(null);
+			s.Invoke(null);
 		}
 
 		/// <summary>
@@ -635,7 +635,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			StaticFunctionInvoker<UnityEngine.Object, bool> s = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			s.Invoke(null, a);
-			((InvokerBase)s).Invoke(null);
+			s.Invoke(null);
 		}
 
 		[Preserve]
@@ -647,7 +647,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			s.Invoke(null, a, b);
-			((InvokerBase)s).Invoke(null);
+			s.Invoke(null);
 		}
 
 		[Preserve]
@@ -659,7 +659,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			s.Invoke(null, a, b);
-			((InvokerBase)s).Invoke(null);
+			s.Invoke(null);
 		}
 
 		/// <summary>
@@ -674,7 +674,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			StaticFunctionInvoker<UnityEngine.Object, bool> s = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			s.Invoke(null, a);
-			((InvokerBase)s).Invoke(null);
+			s.Invoke(null);
 		}
 
 		[Preserve]
@@ -686,7 +686,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			s.Invoke(null, a, b);
-			((InvokerBase)s).Invoke(null);
+			s.Invoke(null);
 		}
 
 		[Preserve]
@@ -698,7 +698,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			s.Invoke(null, a, b);
-			((InvokerBase)s).Invoke(null);
+			s.Invoke(null);
 		}
 
 		/// <summary>
@@ -712,7 +712,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			StaticFunctionInvoker<UnityEngine.Object, bool> s = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			s.Invoke(null, a);
-			((InvokerBase)s).Invoke(null);
+			s.Invoke(null);
 		}
 
 		[Preserve]
@@ -724,7 +724,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			s.Invoke(null, a, b);
-			((InvokerBase)s).Invoke(null);
+			s.Invoke(null);
 		}
 
 		[Preserve]
@@ -736,7 +736,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			s.Invoke(null, a, b);
-			((InvokerBase)s).Invoke(null);
+			s.Invoke(null);
 		}
 
 		/// <summary>
@@ -751,7 +751,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			StaticFunctionInvoker<UnityEngine.Object, bool> s = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			s.Invoke(null, a);
-			((InvokerBase)s).Invoke(null);
+			s.Invoke(null);
 		}
 
 		[Preserve]
@@ -763,7 +763,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			s.Invoke(null, a, b);
-			((InvokerBase)s).Invoke(null);
+			s.Invoke(null);
 		}
 
 		[Preserve]
@@ -775,7 +775,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> s = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			s.Invoke(null, a, b);
-			((InvokerBase)s).Invoke(null);
+			s.Invoke(null);
 		}
 	}
 }
