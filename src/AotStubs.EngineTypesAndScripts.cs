@@ -1,4 +1,3 @@
-using UnityEngine;
 using UnityEngine.Scripting;
 using Unity.VisualScripting;
 

@@ -1,14 +1,10 @@
-using System;
-using UnityEngine;
 using UnityEngine.Scripting;
 using Unity.VisualScripting;
-
 
 namespace Unity.VisualScripting.Generated.Aot
 {
 	public partial class AotStubs
 	{
-
 		// UnityTemplateProjects.SimpleCameraController.op_Implicit
 		[Preserve]
 		public static void UnityTemplateProjects_SimpleCameraController_op_Implicit()
@@ -739,15 +735,12 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_TMP_Text_op_Implicit()
 		{
 			UnityEngine.Object operand = default(UnityEngine.Object);
-			// This is the last stub in the class. Because the class is partial, further stubs may
+			// This is the last stub in this file. Because the class is partial, further stubs may
 			// sit in other parts of it, and each part must keep [Preserve] on its methods.
 			bool result = (operand);
 			StaticFunctionInvoker<UnityEngine.Object, bool> staticInvoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			staticInvoker0.Invoke(null, operand);
 			staticInvoker0.Invoke(null);
 		}
-
-
-
 	}
 }

@@ -1,4 +1,3 @@
- using System;
 using UnityEngine.Scripting;
 using Unity.VisualScripting;
 
